@@ -8,7 +8,6 @@ using System.Drawing;
 
 using DevExpress.XtraReports.UI;
 using System.Data.SqlClient;
-using DorvaTixCommon;
 
 namespace GalteTix.ErpReport
 {

@@ -6,7 +6,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI;
 using System.Data.SqlClient;
-using SuXuanCommon;
 
 namespace GalteTix.ErpReport
 {
