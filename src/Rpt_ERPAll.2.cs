@@ -764,7 +764,7 @@ namespace GalteTix.ErpReport
             this.xrTableCell649.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 2, 2, 100F);
             this.xrTableCell649.StylePriority.UsePadding = false;
             this.xrTableCell649.StylePriority.UseTextAlignment = false;
-            this.xrTableCell649.Text = "追加：[基本信息.二销]";
+            this.xrTableCell649.Text = "追加：[基本信息.追加]";
             this.xrTableCell649.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.xrTableCell649.Weight = 0.8129796505787769D;
             // 

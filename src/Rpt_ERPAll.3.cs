@@ -352,7 +352,7 @@ namespace GalteTix.ErpReport
             this.xrTableCell507.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 2, 2, 100F);
             this.xrTableCell507.StylePriority.UsePadding = false;
             this.xrTableCell507.StylePriority.UseTextAlignment = false;
-            this.xrTableCell507.Text = "追加：[基本信息.二销]";
+            this.xrTableCell507.Text = "追加：[基本信息.追加]";
             this.xrTableCell507.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.xrTableCell507.Weight = 0.81297965057877687;
             // 
@@ -931,7 +931,7 @@ namespace GalteTix.ErpReport
             this.xrTableCell435.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 2, 2, 100F);
             this.xrTableCell435.StylePriority.UsePadding = false;
             this.xrTableCell435.StylePriority.UseTextAlignment = false;
-            this.xrTableCell435.Text = "追加：[基本信息.二销]";
+            this.xrTableCell435.Text = "追加：[基本信息.追加]";
             this.xrTableCell435.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.xrTableCell435.Weight = 0.81297965057877687;
             // 

@@ -210,7 +210,7 @@ namespace GalteTix.ErpReport {
             this.xrTableCell339.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 2, 2, 100F);
             this.xrTableCell339.StylePriority.UsePadding = false;
             this.xrTableCell339.StylePriority.UseTextAlignment = false;
-            this.xrTableCell339.Text = "追加：[基本信息.二销]";
+            this.xrTableCell339.Text = "追加：[基本信息.追加]";
             this.xrTableCell339.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.xrTableCell339.Weight = 0.81297965057877694D;
             // 

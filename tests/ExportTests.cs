@@ -35,7 +35,7 @@ public class ExportTests
     {
         var data = new DataSet();
         Table(data, "客户信息", "I1", "婚纱套系A", "Cost1", "6800");
-        Table(data, "基本信息", "男士姓名", "张伟");
+        Table(data, "基本信息", "男士姓名", "张伟", "二销", "800", "追加", "300");
         Table(data, "收款信息", "PayName1", "定金<现金>");
 
         string html = Export(data);
@@ -43,6 +43,8 @@ public class ExportTests
         Assert.Contains("<p>套系名称：婚纱套系A-6800</p>", html);
         Assert.Contains("<td>男士姓名：张伟</td>", html);
         Assert.Contains("<td>定金&lt;现金&gt;</td>", html);
+        Assert.Contains("<td>追加：300</td>", html);
+        Assert.Contains("<td>二销：800</td>", html);
         Assert.Contains("<p>付款信息:</p>", html);
         Assert.DoesNotContain("[客户信息.", html);
     }
