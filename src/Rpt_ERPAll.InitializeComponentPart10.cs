@@ -2,12 +2,6 @@
  * Configures part of a printed report layout: table cells show bound data fields through bracketed
  * expressions in their text.
  */
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Drawing.Printing;
-using DevExpress.XtraPrinting;
-using DevExpress.XtraReports.UI;
 
 namespace GalteTix.ErpReport
 {

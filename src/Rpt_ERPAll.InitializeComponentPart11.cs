@@ -1,11 +1,3 @@
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using DevExpress.Data.Filtering;
-using DevExpress.XtraPrinting;
-using DevExpress.XtraReports.Parameters;
-using DevExpress.XtraReports.UI;
-
 namespace GalteTix.ErpReport
 {
     public partial class Rpt_ERPAll

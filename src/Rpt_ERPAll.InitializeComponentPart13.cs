@@ -2,12 +2,6 @@
  * Sets layout and bracketed field bindings for the report's numbered item-row table cells and two
  * labels.
  */
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-
-using DevExpress.XtraReports.UI;
-using System.Data.SqlClient;
 
 namespace GalteTix.ErpReport
 {

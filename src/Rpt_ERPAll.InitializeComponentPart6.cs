@@ -2,10 +2,6 @@
  * Binds table cells to numbered customer fields, two records per row, with fixed widths, padding
  * and alignment.
  */
-using DevExpress.XtraPrinting;
-using DevExpress.XtraReports.Parameters;
-using DevExpress.XtraReports.UI;
-using System.Data.SqlClient;
 
 namespace GalteTix.ErpReport
 {

@@ -2,8 +2,6 @@
  * Assigns data-bound text, alignment, padding, relative widths and positions to report table
  * cells, rows and page-header controls.
  */
-using DevExpress.XtraReports.UI;
-using System.Drawing;
 namespace GalteTix.ErpReport
 {
     public partial class Rpt_ERPAll : DevExpress.XtraReports.UI.XtraReport

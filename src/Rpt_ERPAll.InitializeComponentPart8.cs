@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-using System.Drawing;
 namespace GalteTix.ErpReport
 {
     partial class Rpt_ERPAll

@@ -34,7 +34,3 @@ namespace DevExpress.Utils
         public PointFloat(float x, float y) { }
     }
 }
-
-// Named only in using lines of src/: declared so that those lines compile, nothing more.
-namespace DevExpress.Data.Filtering { }
-namespace DevExpress.XtraReports.Parameters { }
