@@ -257,8 +257,7 @@ namespace GalteTix.ErpReport
             // 
             // xrTable23
             // 
-            this.xrTable23.Borders = DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Top
-            | DevExpress.XtraPrinting.BorderSide.Right | DevExpress.XtraPrinting.BorderSide.Bottom;
+            this.xrTable23.Borders = DevExpress.XtraPrinting.BorderSide.All;
             this.xrTable23.LocationFloat = new DevExpress.Utils.PointFloat(0F, 1299.599F);
             this.xrTable23.Name = "xrTable23";
             this.xrTable23.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {

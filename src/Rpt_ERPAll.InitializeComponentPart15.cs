@@ -7,9 +7,7 @@ namespace GalteTix.ErpReport
         private void InitializeComponentPart15()
         {
 			xrTableCell1041.Weight = 0.8416894005722231D;
-			this.xrTable29.Borders = ((DevExpress.XtraPrinting.BorderSide)((((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Right) 
-            | DevExpress.XtraPrinting.BorderSide.Top) 
-            | DevExpress.XtraPrinting.BorderSide.Bottom)));
+			this.xrTable29.Borders = DevExpress.XtraPrinting.BorderSide.All;
 			this.xrTable29.LocationFloat = new DevExpress.Utils.PointFloat(0F, 2045.908F);
 			this.xrTable29.Name = "xrTable29";
 			this.xrTable29.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
@@ -76,9 +74,7 @@ namespace GalteTix.ErpReport
 			// 
 			// xrTable30
 			// 
-			this.xrTable30.Borders = ((DevExpress.XtraPrinting.BorderSide)((((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Right) 
-            | DevExpress.XtraPrinting.BorderSide.Top) 
-            | DevExpress.XtraPrinting.BorderSide.Bottom)));
+			this.xrTable30.Borders = DevExpress.XtraPrinting.BorderSide.All;
 			this.xrTable30.LocationFloat = new DevExpress.Utils.PointFloat(0F, 2090.848F);
 			this.xrTable30.Name = "xrTable30";
 			this.xrTable30.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
@@ -145,9 +141,7 @@ namespace GalteTix.ErpReport
 			// 
 			// xrTable31
 			// 
-			this.xrTable31.Borders = ((DevExpress.XtraPrinting.BorderSide)((((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Right) 
-            | DevExpress.XtraPrinting.BorderSide.Top) 
-            | DevExpress.XtraPrinting.BorderSide.Bottom)));
+			this.xrTable31.Borders = DevExpress.XtraPrinting.BorderSide.All;
 			this.xrTable31.LocationFloat = new DevExpress.Utils.PointFloat(0F, 2068.378F);
 			this.xrTable31.Name = "xrTable31";
 			this.xrTable31.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {

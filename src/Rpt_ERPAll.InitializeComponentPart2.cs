@@ -552,8 +552,7 @@ namespace GalteTix.ErpReport
             this.xrTable3});
             this.detailBand1.HeightF = 2113.318F;
             this.detailBand1.Name = "detailBand1";
-            xrTable22.Borders = ((DevExpress.XtraPrinting.BorderSide)((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Top | DevExpress.XtraPrinting.BorderSide.Right
-            | DevExpress.XtraPrinting.BorderSide.Bottom)));
+            xrTable22.Borders = DevExpress.XtraPrinting.BorderSide.All;
             xrTable22.LocationFloat = new DevExpress.Utils.PointFloat(10F, 758.3333F);
             xrTable22.Name = "xrTable22";
             xrTable22.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {

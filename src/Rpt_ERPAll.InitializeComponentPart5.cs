@@ -50,9 +50,7 @@ namespace GalteTix.ErpReport {
             // 
             // xrTable1
             // 
-            this.xrTable1.Borders = ((DevExpress.XtraPrinting.BorderSide)((((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Top) 
-            | DevExpress.XtraPrinting.BorderSide.Right) 
-            | DevExpress.XtraPrinting.BorderSide.Bottom)));
+            this.xrTable1.Borders = DevExpress.XtraPrinting.BorderSide.All;
             this.xrTable1.Font = new System.Drawing.Font("Times New Roman", 9F);
             this.xrTable1.LocationFloat = new DevExpress.Utils.PointFloat(28.37494F, 0F);
             this.xrTable1.Name = "xrTable1";
@@ -268,9 +266,7 @@ namespace GalteTix.ErpReport {
             // 
             // xrTable3
             // 
-            this.xrTable3.Borders = ((DevExpress.XtraPrinting.BorderSide)((((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Top) 
-            | DevExpress.XtraPrinting.BorderSide.Right) 
-            | DevExpress.XtraPrinting.BorderSide.Bottom)));
+            this.xrTable3.Borders = DevExpress.XtraPrinting.BorderSide.All;
             this.xrTable3.LocationFloat = new DevExpress.Utils.PointFloat(28.37495F, 108.4167F);
             this.xrTable3.Name = "xrTable3";
             this.xrTable3.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {

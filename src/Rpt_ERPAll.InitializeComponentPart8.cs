@@ -212,7 +212,7 @@ namespace GalteTix.ErpReport
 			///
 			// xrTable15
 			///
-			this.xrTable15.Borders = ((DevExpress.XtraPrinting.BorderSide)(DevExpress.XtraPrinting.BorderSide.Top | DevExpress.XtraPrinting.BorderSide.Bottom | DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Right));
+			this.xrTable15.Borders = DevExpress.XtraPrinting.BorderSide.All;
 			this.xrTable15.Font = new System.Drawing.Font("Times New Roman", 9F);
 			this.xrTable15.LocationFloat = new DevExpress.Utils.PointFloat(3.7057F, 1259.125F);
 			this.xrTable15.Name = "xrTable15";
@@ -395,7 +395,7 @@ namespace GalteTix.ErpReport
 			///
 			// xrTable18
 			///
-			this.xrTable18.Borders = ((DevExpress.XtraPrinting.BorderSide)(DevExpress.XtraPrinting.BorderSide.Top | DevExpress.XtraPrinting.BorderSide.Bottom | DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Right));
+			this.xrTable18.Borders = DevExpress.XtraPrinting.BorderSide.All;
 			this.xrTable18.LocationFloat = new DevExpress.Utils.PointFloat(3.7057F, 1528.042F);
 			this.xrTable18.Name = "xrTable18";
 			this.xrTable18.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
@@ -720,7 +720,7 @@ namespace GalteTix.ErpReport
 			///
 			// xrTable17
 			///
-			this.xrTable17.Borders = ((DevExpress.XtraPrinting.BorderSide)(DevExpress.XtraPrinting.BorderSide.Top | DevExpress.XtraPrinting.BorderSide.Bottom | DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Right));
+			this.xrTable17.Borders = DevExpress.XtraPrinting.BorderSide.All;
 			this.xrTable17.LocationFloat = new DevExpress.Utils.PointFloat(615.4445F, 1528.042F);
 			this.xrTable17.Name = "xrTable17";
 			this.xrTable17.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
@@ -809,7 +809,7 @@ namespace GalteTix.ErpReport
 			///
 			// xrTable16
 			///
-			this.xrTable16.Borders = ((DevExpress.XtraPrinting.BorderSide)(DevExpress.XtraPrinting.BorderSide.Top | DevExpress.XtraPrinting.BorderSide.Bottom | DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Right));
+			this.xrTable16.Borders = DevExpress.XtraPrinting.BorderSide.All;
 			this.xrTable16.LocationFloat = new DevExpress.Utils.PointFloat(3.7057F, 1347.75F);
 			this.xrTable16.Name = "xrTable16";
 			this.xrTable16.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
