@@ -9,9 +9,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell629.Text = "[收款信息.PayDay1]";
 			this.xrTableCell629.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.xrTableCell629.Weight = 0.5722423209197642D;
-			///
+			// 
 			// xrTableCell630
-			///
+			// 
 			this.xrTableCell630.CanGrow = false;
 			this.xrTableCell630.Font = new System.Drawing.Font("Times New Roman", 9F);
 			this.xrTableCell630.Name = "xrTableCell630";
@@ -20,9 +20,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell630.Text = "[收款信息.Pay1]";
 			this.xrTableCell630.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.xrTableCell630.Weight = 0.38375856400193148D;
-			///
+			// 
 			// xrTableCell631
-			///
+			// 
 			this.xrTableCell631.CanGrow = false;
 			this.xrTableCell631.Font = new System.Drawing.Font("Times New Roman", 9F);
 			this.xrTableCell631.Name = "xrTableCell631";
@@ -31,9 +31,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell631.Text = "[收款信息.PayName2]";
 			this.xrTableCell631.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.xrTableCell631.Weight = 0.8731528628609797D;
-			///
+			// 
 			// xrTableCell632
-			///
+			// 
 			this.xrTableCell632.CanGrow = false;
 			this.xrTableCell632.Font = new System.Drawing.Font("Times New Roman", 9F);
 			this.xrTableCell632.Name = "xrTableCell632";
@@ -42,9 +42,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell632.Text = "[收款信息.PayDay2]";
 			this.xrTableCell632.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.xrTableCell632.Weight = 0.55023362901507805D;
-			///
+			// 
 			// xrTableCell633
-			///
+			// 
 			this.xrTableCell633.CanGrow = false;
 			this.xrTableCell633.Font = new System.Drawing.Font("Times New Roman", 9F);
 			this.xrTableCell633.Name = "xrTableCell633";
@@ -53,9 +53,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell633.Text = "[收款信息.Pay2]";
 			this.xrTableCell633.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.xrTableCell633.Weight = 0.37270161675366137D;
-			///
+			// 
 			// xrTableRow95
-			///
+			// 
 			this.xrTableRow95.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
 			this.xrTableCell634
 ,			this.xrTableCell635
@@ -65,9 +65,9 @@ namespace GalteTix.ErpReport
 ,			this.xrTableCell639});
 			this.xrTableRow95.Name = "xrTableRow95";
 			this.xrTableRow95.Weight = 1D;
-			///
+			// 
 			// xrTableCell634
-			///
+			// 
 			this.xrTableCell634.CanGrow = false;
 			this.xrTableCell634.Font = new System.Drawing.Font("Times New Roman", 9F);
 			this.xrTableCell634.Name = "xrTableCell634";
@@ -76,9 +76,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell634.Text = "[收款信息.PayName3]";
 			this.xrTableCell634.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.xrTableCell634.Weight = 0.8868578911225062D;
-			///
+			// 
 			// xrTableCell635
-			///
+			// 
 			this.xrTableCell635.CanGrow = false;
 			this.xrTableCell635.Font = new System.Drawing.Font("Times New Roman", 9F);
 			this.xrTableCell635.Name = "xrTableCell635";
@@ -87,9 +87,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell635.Text = "[收款信息.PayDay3]";
 			this.xrTableCell635.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.xrTableCell635.Weight = 0.5722423209197642D;
-			///
+			// 
 			// xrTableCell636
-			///
+			// 
 			this.xrTableCell636.CanGrow = false;
 			this.xrTableCell636.Font = new System.Drawing.Font("Times New Roman", 9F);
 			this.xrTableCell636.Name = "xrTableCell636";
@@ -98,9 +98,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell636.Text = "[收款信息.Pay3]";
 			this.xrTableCell636.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.xrTableCell636.Weight = 0.38375856400193148D;
-			///
+			// 
 			// xrTableCell637
-			///
+			// 
 			this.xrTableCell637.CanGrow = false;
 			this.xrTableCell637.Font = new System.Drawing.Font("Times New Roman", 9F);
 			this.xrTableCell637.Name = "xrTableCell637";
@@ -109,9 +109,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell637.Text = "[收款信息.PayName4]";
 			this.xrTableCell637.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.xrTableCell637.Weight = 0.8731528628609797D;
-			///
+			// 
 			// xrTableCell638
-			///
+			// 
 			this.xrTableCell638.CanGrow = false;
 			this.xrTableCell638.Font = new System.Drawing.Font("Times New Roman", 9F);
 			this.xrTableCell638.Name = "xrTableCell638";
@@ -120,9 +120,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell638.Text = "[收款信息.PayDay4]";
 			this.xrTableCell638.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.xrTableCell638.Weight = 0.55023362901507805D;
-			///
+			// 
 			// xrTableCell639
-			///
+			// 
 			this.xrTableCell639.CanGrow = false;
 			this.xrTableCell639.Font = new System.Drawing.Font("Times New Roman", 9F);
 			this.xrTableCell639.Name = "xrTableCell639";
@@ -131,9 +131,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell639.Text = "[收款信息.Pay4]";
 			this.xrTableCell639.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.xrTableCell639.Weight = 0.37270161675366137D;
-			///
+			// 
 			// xrTableRow96
-			///
+			// 
 			this.xrTableRow96.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
 			this.xrTableCell640
 ,			this.xrTableCell641
@@ -143,9 +143,9 @@ namespace GalteTix.ErpReport
 ,			this.xrTableCell645});
 			this.xrTableRow96.Name = "xrTableRow96";
 			this.xrTableRow96.Weight = 1D;
-			///
+			// 
 			// xrTableCell640
-			///
+			// 
 			this.xrTableCell640.CanGrow = false;
 			this.xrTableCell640.Font = new System.Drawing.Font("Times New Roman", 9F);
 			this.xrTableCell640.Name = "xrTableCell640";
@@ -154,9 +154,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell640.Text = "[收款信息.PayName5]";
 			this.xrTableCell640.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.xrTableCell640.Weight = 0.8868578911225062D;
-			///
+			// 
 			// xrTableCell641
-			///
+			// 
 			this.xrTableCell641.CanGrow = false;
 			this.xrTableCell641.Font = new System.Drawing.Font("Times New Roman", 9F);
 			this.xrTableCell641.Name = "xrTableCell641";
@@ -165,9 +165,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell641.Text = "[收款信息.PayDay5]";
 			this.xrTableCell641.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.xrTableCell641.Weight = 0.5722423209197642D;
-			///
+			// 
 			// xrTableCell642
-			///
+			// 
 			this.xrTableCell642.CanGrow = false;
 			this.xrTableCell642.Font = new System.Drawing.Font("Times New Roman", 9F);
 			this.xrTableCell642.Name = "xrTableCell642";
@@ -176,9 +176,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell642.Text = "[收款信息.Pay5]";
 			this.xrTableCell642.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.xrTableCell642.Weight = 0.38375856400193148D;
-			///
+			// 
 			// xrTableCell643
-			///
+			// 
 			this.xrTableCell643.CanGrow = false;
 			this.xrTableCell643.Font = new System.Drawing.Font("Times New Roman", 9F);
 			this.xrTableCell643.Name = "xrTableCell643";
@@ -187,9 +187,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell643.Text = "[收款信息.PayName6]";
 			this.xrTableCell643.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.xrTableCell643.Weight = 0.8731528628609797D;
-			///
+			// 
 			// xrTableCell644
-			///
+			// 
 			this.xrTableCell644.CanGrow = false;
 			this.xrTableCell644.Font = new System.Drawing.Font("Times New Roman", 9F);
 			this.xrTableCell644.Name = "xrTableCell644";
@@ -198,9 +198,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell644.Text = "[收款信息.PayDay6]";
 			this.xrTableCell644.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.xrTableCell644.Weight = 0.55023362901507805D;
-			///
+			// 
 			// xrTableCell645
-			///
+			// 
 			this.xrTableCell645.CanGrow = false;
 			this.xrTableCell645.Font = new System.Drawing.Font("Times New Roman", 9F);
 			this.xrTableCell645.Name = "xrTableCell645";
@@ -209,9 +209,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell645.Text = "[收款信息.Pay6]";
 			this.xrTableCell645.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.xrTableCell645.Weight = 0.37270161675366137D;
-			///
+			// 
 			// xrTable15
-			///
+			// 
 			this.xrTable15.Borders = DevExpress.XtraPrinting.BorderSide.All;
 			this.xrTable15.Font = new System.Drawing.Font("Times New Roman", 9F);
 			this.xrTable15.LocationFloat = new DevExpress.Utils.PointFloat(3.7057F, 1259.125F);
@@ -223,9 +223,9 @@ namespace GalteTix.ErpReport
 			this.xrTable15.SizeF = new System.Drawing.SizeF(773.2501F, 65.625F);
 			this.xrTable15.StylePriority.UseBorders = false;
 			this.xrTable15.StylePriority.UseFont = false;
-			///
+			// 
 			// xrTableRow76
-			///
+			// 
 			this.xrTableRow76.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
 			this.xrTableCell524
 ,			this.xrTableCell525
@@ -234,9 +234,9 @@ namespace GalteTix.ErpReport
 ,			this.xrTableCell528});
 			this.xrTableRow76.Name = "xrTableRow76";
 			this.xrTableRow76.Weight = 1D;
-			///
+			// 
 			// xrTableCell524
-			///
+			// 
 			this.xrTableCell524.CanGrow = false;
 			this.xrTableCell524.Font = new System.Drawing.Font("Times New Roman", 9F);
 			this.xrTableCell524.Name = "xrTableCell524";
@@ -245,45 +245,45 @@ namespace GalteTix.ErpReport
 			this.xrTableCell524.StylePriority.UsePadding = false;
 			this.xrTableCell524.Text = "男士姓名：[基本信息.男士姓名]";
 			this.xrTableCell524.Weight = 1D;
-			///
+			// 
 			// xrTableCell525
-			///
+			// 
 			this.xrTableCell525.CanGrow = false;
 			this.xrTableCell525.Name = "xrTableCell525";
 			this.xrTableCell525.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 2, 2, 100F);
 			this.xrTableCell525.StylePriority.UsePadding = false;
 			this.xrTableCell525.Text = "女士姓名：[基本信息.女士姓名]";
 			this.xrTableCell525.Weight = 1D;
-			///
+			// 
 			// xrTableCell526
-			///
+			// 
 			this.xrTableCell526.CanGrow = false;
 			this.xrTableCell526.Name = "xrTableCell526";
 			this.xrTableCell526.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 2, 2, 100F);
 			this.xrTableCell526.StylePriority.UsePadding = false;
 			this.xrTableCell526.Text = "男士手机：[基本信息.男士手机]";
 			this.xrTableCell526.Weight = 1D;
-			///
+			// 
 			// xrTableCell527
-			///
+			// 
 			this.xrTableCell527.CanGrow = false;
 			this.xrTableCell527.Name = "xrTableCell527";
 			this.xrTableCell527.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 2, 2, 100F);
 			this.xrTableCell527.StylePriority.UsePadding = false;
 			this.xrTableCell527.Text = "女士手机：[基本信息.女士手机]";
 			this.xrTableCell527.Weight = 1D;
-			///
+			// 
 			// xrTableCell528
-			///
+			// 
 			this.xrTableCell528.CanGrow = false;
 			this.xrTableCell528.Name = "xrTableCell528";
 			this.xrTableCell528.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 2, 2, 100F);
 			this.xrTableCell528.StylePriority.UsePadding = false;
 			this.xrTableCell528.Text = "消费类别：[基本信息.消费类别]";
 			this.xrTableCell528.Weight = 1.0192305807079861D;
-			///
+			// 
 			// xrTableRow77
-			///
+			// 
 			this.xrTableRow77.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
 			this.xrTableCell529
 ,			this.xrTableCell530
@@ -292,9 +292,9 @@ namespace GalteTix.ErpReport
 ,			this.xrTableCell533});
 			this.xrTableRow77.Name = "xrTableRow77";
 			this.xrTableRow77.Weight = 1D;
-			///
+			// 
 			// xrTableCell529
-			///
+			// 
 			this.xrTableCell529.CanGrow = false;
 			this.xrTableCell529.Font = new System.Drawing.Font("Times New Roman", 9F);
 			this.xrTableCell529.Name = "xrTableCell529";
@@ -303,45 +303,45 @@ namespace GalteTix.ErpReport
 			this.xrTableCell529.StylePriority.UsePadding = false;
 			this.xrTableCell529.Text = "预约日期：[基本信息.预约日]";
 			this.xrTableCell529.Weight = 1D;
-			///
+			// 
 			// xrTableCell530
-			///
+			// 
 			this.xrTableCell530.CanGrow = false;
 			this.xrTableCell530.Name = "xrTableCell530";
 			this.xrTableCell530.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 2, 2, 100F);
 			this.xrTableCell530.StylePriority.UsePadding = false;
 			this.xrTableCell530.Text = "拍照日期：[拍照信息.拍照日]";
 			this.xrTableCell530.Weight = 1D;
-			///
+			// 
 			// xrTableCell531
-			///
+			// 
 			this.xrTableCell531.CanGrow = false;
 			this.xrTableCell531.Name = "xrTableCell531";
 			this.xrTableCell531.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 2, 2, 100F);
 			this.xrTableCell531.StylePriority.UsePadding = false;
 			this.xrTableCell531.Text = "选片日期：[选片信息.选片日]";
 			this.xrTableCell531.Weight = 1D;
-			///
+			// 
 			// xrTableCell532
-			///
+			// 
 			this.xrTableCell532.CanGrow = false;
 			this.xrTableCell532.Name = "xrTableCell532";
 			this.xrTableCell532.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 2, 2, 100F);
 			this.xrTableCell532.StylePriority.UsePadding = false;
 			this.xrTableCell532.Text = "摄影师：[拍照信息.摄影师]";
 			this.xrTableCell532.Weight = 1D;
-			///
+			// 
 			// xrTableCell533
-			///
+			// 
 			this.xrTableCell533.CanGrow = false;
 			this.xrTableCell533.Name = "xrTableCell533";
 			this.xrTableCell533.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 2, 2, 100F);
 			this.xrTableCell533.StylePriority.UsePadding = false;
 			this.xrTableCell533.Text = "摄影助理：[拍照信息.摄影助理]";
 			this.xrTableCell533.Weight = 1.0192305807079861D;
-			///
+			// 
 			// xrTableRow78
-			///
+			// 
 			this.xrTableRow78.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
 			this.xrTableCell534
 ,			this.xrTableCell535
@@ -350,9 +350,9 @@ namespace GalteTix.ErpReport
 ,			this.xrTableCell538});
 			this.xrTableRow78.Name = "xrTableRow78";
 			this.xrTableRow78.Weight = 1D;
-			///
+			// 
 			// xrTableCell534
-			///
+			// 
 			this.xrTableCell534.Font = new System.Drawing.Font("Times New Roman", 9F);
 			this.xrTableCell534.Name = "xrTableCell534";
 			this.xrTableCell534.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 2, 2, 100F);
@@ -360,41 +360,41 @@ namespace GalteTix.ErpReport
 			this.xrTableCell534.StylePriority.UsePadding = false;
 			this.xrTableCell534.Text = "选片师：[选片信息.选片师]";
 			this.xrTableCell534.Weight = 1D;
-			///
+			// 
 			// xrTableCell535
-			///
+			// 
 			this.xrTableCell535.Name = "xrTableCell535";
 			this.xrTableCell535.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 2, 2, 100F);
 			this.xrTableCell535.StylePriority.UsePadding = false;
 			this.xrTableCell535.Text = "造型师：[拍照信息.造型师]";
 			this.xrTableCell535.Weight = 1D;
-			///
+			// 
 			// xrTableCell536
-			///
+			// 
 			this.xrTableCell536.Name = "xrTableCell536";
 			this.xrTableCell536.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 2, 2, 100F);
 			this.xrTableCell536.StylePriority.UsePadding = false;
 			this.xrTableCell536.Text = "化妆师：[拍照信息.化妆师]";
 			this.xrTableCell536.Weight = 1D;
-			///
+			// 
 			// xrTableCell537
-			///
+			// 
 			this.xrTableCell537.Name = "xrTableCell537";
 			this.xrTableCell537.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 2, 2, 100F);
 			this.xrTableCell537.StylePriority.UsePadding = false;
 			this.xrTableCell537.Text = "礼服师：[拍照信息.礼服师]";
 			this.xrTableCell537.Weight = 1D;
-			///
+			// 
 			// xrTableCell538
-			///
+			// 
 			this.xrTableCell538.Name = "xrTableCell538";
 			this.xrTableCell538.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 2, 2, 100F);
 			this.xrTableCell538.StylePriority.UsePadding = false;
 			this.xrTableCell538.Text = "拍摄张数：[拍照信息.拍摄张数]";
 			this.xrTableCell538.Weight = 1.0192305807079861D;
-			///
+			// 
 			// xrTable18
-			///
+			// 
 			this.xrTable18.Borders = DevExpress.XtraPrinting.BorderSide.All;
 			this.xrTable18.LocationFloat = new DevExpress.Utils.PointFloat(3.7057F, 1528.042F);
 			this.xrTable18.Name = "xrTable18";
@@ -405,9 +405,9 @@ namespace GalteTix.ErpReport
 ,			this.xrTableRow92});
 			this.xrTable18.SizeF = new System.Drawing.SizeF(611.7388F, 87.5F);
 			this.xrTable18.StylePriority.UseBorders = false;
-			///
+			// 
 			// xrTableRow89
-			///
+			// 
 			this.xrTableRow89.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
 			this.xrTableCell598
 ,			this.xrTableCell599
@@ -417,9 +417,9 @@ namespace GalteTix.ErpReport
 ,			this.xrTableCell603});
 			this.xrTableRow89.Name = "xrTableRow89";
 			this.xrTableRow89.Weight = 1D;
-			///
+			// 
 			// xrTableCell598
-			///
+			// 
 			this.xrTableCell598.BackColor = System.Drawing.SystemColors.ControlLight;
 			this.xrTableCell598.CanGrow = false;
 			this.xrTableCell598.Name = "xrTableCell598";
@@ -428,9 +428,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell598.Text = "款项名称（方式）";
 			this.xrTableCell598.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.xrTableCell598.Weight = 0.8868578911225062D;
-			///
+			// 
 			// xrTableCell599
-			///
+			// 
 			this.xrTableCell599.BackColor = System.Drawing.SystemColors.ControlLight;
 			this.xrTableCell599.CanGrow = false;
 			this.xrTableCell599.Name = "xrTableCell599";
@@ -439,9 +439,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell599.Text = "日期";
 			this.xrTableCell599.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.xrTableCell599.Weight = 0.5722423209197642D;
-			///
+			// 
 			// xrTableCell600
-			///
+			// 
 			this.xrTableCell600.BackColor = System.Drawing.SystemColors.ControlLight;
 			this.xrTableCell600.CanGrow = false;
 			this.xrTableCell600.Name = "xrTableCell600";
@@ -450,9 +450,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell600.Text = "金额";
 			this.xrTableCell600.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.xrTableCell600.Weight = 0.38375856400193148D;
-			///
+			// 
 			// xrTableCell601
-			///
+			// 
 			this.xrTableCell601.BackColor = System.Drawing.SystemColors.ControlLight;
 			this.xrTableCell601.CanGrow = false;
 			this.xrTableCell601.Name = "xrTableCell601";
@@ -461,9 +461,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell601.Text = "款项名称（方式）";
 			this.xrTableCell601.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.xrTableCell601.Weight = 0.8731528628609797D;
-			///
+			// 
 			// xrTableCell602
-			///
+			// 
 			this.xrTableCell602.BackColor = System.Drawing.SystemColors.ControlLight;
 			this.xrTableCell602.CanGrow = false;
 			this.xrTableCell602.Name = "xrTableCell602";
@@ -472,9 +472,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell602.Text = "日期";
 			this.xrTableCell602.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.xrTableCell602.Weight = 0.55023362901507805D;
-			///
+			// 
 			// xrTableCell603
-			///
+			// 
 			this.xrTableCell603.BackColor = System.Drawing.SystemColors.ControlLight;
 			this.xrTableCell603.CanGrow = false;
 			this.xrTableCell603.Name = "xrTableCell603";
@@ -483,9 +483,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell603.Text = "金额";
 			this.xrTableCell603.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.xrTableCell603.Weight = 0.37270161675366137D;
-			///
+			// 
 			// xrTableRow90
-			///
+			// 
 			this.xrTableRow90.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
 			this.xrTableCell604
 ,			this.xrTableCell605
@@ -495,9 +495,9 @@ namespace GalteTix.ErpReport
 ,			this.xrTableCell609});
 			this.xrTableRow90.Name = "xrTableRow90";
 			this.xrTableRow90.Weight = 1D;
-			///
+			// 
 			// xrTableCell604
-			///
+			// 
 			this.xrTableCell604.CanGrow = false;
 			this.xrTableCell604.Font = new System.Drawing.Font("Times New Roman", 9F);
 			this.xrTableCell604.Name = "xrTableCell604";
@@ -506,9 +506,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell604.Text = "[收款信息.PayName1]";
 			this.xrTableCell604.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.xrTableCell604.Weight = 0.8868578911225062D;
-			///
+			// 
 			// xrTableCell605
-			///
+			// 
 			this.xrTableCell605.CanGrow = false;
 			this.xrTableCell605.Font = new System.Drawing.Font("Times New Roman", 9F);
 			this.xrTableCell605.Name = "xrTableCell605";
@@ -517,9 +517,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell605.Text = "[收款信息.PayDay1]";
 			this.xrTableCell605.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.xrTableCell605.Weight = 0.5722423209197642D;
-			///
+			// 
 			// xrTableCell606
-			///
+			// 
 			this.xrTableCell606.CanGrow = false;
 			this.xrTableCell606.Font = new System.Drawing.Font("Times New Roman", 9F);
 			this.xrTableCell606.Name = "xrTableCell606";
@@ -528,9 +528,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell606.Text = "[收款信息.Pay1]";
 			this.xrTableCell606.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.xrTableCell606.Weight = 0.38375856400193148D;
-			///
+			// 
 			// xrTableCell607
-			///
+			// 
 			this.xrTableCell607.CanGrow = false;
 			this.xrTableCell607.Font = new System.Drawing.Font("Times New Roman", 9F);
 			this.xrTableCell607.Name = "xrTableCell607";
@@ -539,9 +539,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell607.Text = "[收款信息.PayName2]";
 			this.xrTableCell607.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.xrTableCell607.Weight = 0.8731528628609797D;
-			///
+			// 
 			// xrTableCell608
-			///
+			// 
 			this.xrTableCell608.CanGrow = false;
 			this.xrTableCell608.Font = new System.Drawing.Font("Times New Roman", 9F);
 			this.xrTableCell608.Name = "xrTableCell608";
@@ -550,9 +550,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell608.Text = "[收款信息.PayDay2]";
 			this.xrTableCell608.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.xrTableCell608.Weight = 0.55023362901507805D;
-			///
+			// 
 			// xrTableCell609
-			///
+			// 
 			this.xrTableCell609.CanGrow = false;
 			this.xrTableCell609.Font = new System.Drawing.Font("Times New Roman", 9F);
 			this.xrTableCell609.Name = "xrTableCell609";
@@ -561,9 +561,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell609.Text = "[收款信息.Pay2]";
 			this.xrTableCell609.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.xrTableCell609.Weight = 0.37270161675366137D;
-			///
+			// 
 			// xrTableRow91
-			///
+			// 
 			this.xrTableRow91.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
 			this.xrTableCell610
 ,			this.xrTableCell611
@@ -573,9 +573,9 @@ namespace GalteTix.ErpReport
 ,			this.xrTableCell615});
 			this.xrTableRow91.Name = "xrTableRow91";
 			this.xrTableRow91.Weight = 1D;
-			///
+			// 
 			// xrTableCell610
-			///
+			// 
 			this.xrTableCell610.CanGrow = false;
 			this.xrTableCell610.Font = new System.Drawing.Font("Times New Roman", 9F);
 			this.xrTableCell610.Name = "xrTableCell610";
@@ -584,9 +584,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell610.Text = "[收款信息.PayName3]";
 			this.xrTableCell610.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.xrTableCell610.Weight = 0.8868578911225062D;
-			///
+			// 
 			// xrTableCell611
-			///
+			// 
 			this.xrTableCell611.CanGrow = false;
 			this.xrTableCell611.Font = new System.Drawing.Font("Times New Roman", 9F);
 			this.xrTableCell611.Name = "xrTableCell611";
@@ -595,9 +595,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell611.Text = "[收款信息.PayDay3]";
 			this.xrTableCell611.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.xrTableCell611.Weight = 0.5722423209197642D;
-			///
+			// 
 			// xrTableCell612
-			///
+			// 
 			this.xrTableCell612.CanGrow = false;
 			this.xrTableCell612.Font = new System.Drawing.Font("Times New Roman", 9F);
 			this.xrTableCell612.Name = "xrTableCell612";
@@ -606,9 +606,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell612.Text = "[收款信息.Pay3]";
 			this.xrTableCell612.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.xrTableCell612.Weight = 0.38375856400193148D;
-			///
+			// 
 			// xrTableCell613
-			///
+			// 
 			this.xrTableCell613.CanGrow = false;
 			this.xrTableCell613.Font = new System.Drawing.Font("Times New Roman", 9F);
 			this.xrTableCell613.Name = "xrTableCell613";
@@ -617,9 +617,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell613.Text = "[收款信息.PayName4]";
 			this.xrTableCell613.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.xrTableCell613.Weight = 0.8731528628609797D;
-			///
+			// 
 			// xrTableCell614
-			///
+			// 
 			this.xrTableCell614.CanGrow = false;
 			this.xrTableCell614.Font = new System.Drawing.Font("Times New Roman", 9F);
 			this.xrTableCell614.Name = "xrTableCell614";
@@ -628,9 +628,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell614.Text = "[收款信息.PayDay4]";
 			this.xrTableCell614.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.xrTableCell614.Weight = 0.55023362901507805D;
-			///
+			// 
 			// xrTableCell615
-			///
+			// 
 			this.xrTableCell615.CanGrow = false;
 			this.xrTableCell615.Font = new System.Drawing.Font("Times New Roman", 9F);
 			this.xrTableCell615.Name = "xrTableCell615";
@@ -639,9 +639,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell615.Text = "[收款信息.Pay4]";
 			this.xrTableCell615.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.xrTableCell615.Weight = 0.37270161675366137D;
-			///
+			// 
 			// xrTableRow92
-			///
+			// 
 			this.xrTableRow92.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
 			this.xrTableCell616
 ,			this.xrTableCell617
@@ -651,9 +651,9 @@ namespace GalteTix.ErpReport
 ,			this.xrTableCell621});
 			this.xrTableRow92.Name = "xrTableRow92";
 			this.xrTableRow92.Weight = 1D;
-			///
+			// 
 			// xrTableCell616
-			///
+			// 
 			this.xrTableCell616.CanGrow = false;
 			this.xrTableCell616.Font = new System.Drawing.Font("Times New Roman", 9F);
 			this.xrTableCell616.Name = "xrTableCell616";
@@ -662,9 +662,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell616.Text = "[收款信息.PayName5]";
 			this.xrTableCell616.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.xrTableCell616.Weight = 0.8868578911225062D;
-			///
+			// 
 			// xrTableCell617
-			///
+			// 
 			this.xrTableCell617.CanGrow = false;
 			this.xrTableCell617.Font = new System.Drawing.Font("Times New Roman", 9F);
 			this.xrTableCell617.Name = "xrTableCell617";
@@ -673,9 +673,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell617.Text = "[收款信息.PayDay5]";
 			this.xrTableCell617.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.xrTableCell617.Weight = 0.5722423209197642D;
-			///
+			// 
 			// xrTableCell618
-			///
+			// 
 			this.xrTableCell618.CanGrow = false;
 			this.xrTableCell618.Font = new System.Drawing.Font("Times New Roman", 9F);
 			this.xrTableCell618.Name = "xrTableCell618";
@@ -684,9 +684,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell618.Text = "[收款信息.Pay5]";
 			this.xrTableCell618.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.xrTableCell618.Weight = 0.38375856400193148D;
-			///
+			// 
 			// xrTableCell619
-			///
+			// 
 			this.xrTableCell619.CanGrow = false;
 			this.xrTableCell619.Font = new System.Drawing.Font("Times New Roman", 9F);
 			this.xrTableCell619.Name = "xrTableCell619";
@@ -695,9 +695,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell619.Text = "[收款信息.PayName6]";
 			this.xrTableCell619.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.xrTableCell619.Weight = 0.8731528628609797D;
-			///
+			// 
 			// xrTableCell620
-			///
+			// 
 			this.xrTableCell620.CanGrow = false;
 			this.xrTableCell620.Font = new System.Drawing.Font("Times New Roman", 9F);
 			this.xrTableCell620.Name = "xrTableCell620";
@@ -706,9 +706,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell620.Text = "[收款信息.PayDay6]";
 			this.xrTableCell620.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.xrTableCell620.Weight = 0.55023362901507805D;
-			///
+			// 
 			// xrTableCell621
-			///
+			// 
 			this.xrTableCell621.CanGrow = false;
 			this.xrTableCell621.Font = new System.Drawing.Font("Times New Roman", 9F);
 			this.xrTableCell621.Name = "xrTableCell621";
@@ -717,9 +717,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell621.Text = "[收款信息.Pay6]";
 			this.xrTableCell621.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.xrTableCell621.Weight = 0.37270161675366137D;
-			///
+			// 
 			// xrTable17
-			///
+			// 
 			this.xrTable17.Borders = DevExpress.XtraPrinting.BorderSide.All;
 			this.xrTable17.LocationFloat = new DevExpress.Utils.PointFloat(615.4445F, 1528.042F);
 			this.xrTable17.Name = "xrTable17";
@@ -729,16 +729,16 @@ namespace GalteTix.ErpReport
 ,			this.xrTableRow88});
 			this.xrTable17.SizeF = new System.Drawing.SizeF(164.8863F, 87.5F);
 			this.xrTable17.StylePriority.UseBorders = false;
-			///
+			// 
 			// xrTableRow86
-			///
+			// 
 			this.xrTableRow86.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
 			this.xrTableCell595});
 			this.xrTableRow86.Name = "xrTableRow86";
 			this.xrTableRow86.Weight = 1D;
-			///
+			// 
 			// xrTableCell595
-			///
+			// 
 			this.xrTableCell595.CanGrow = false;
 			this.xrTableCell595.Name = "xrTableCell595";
 			this.xrTableCell595.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 2, 2, 100F);
@@ -747,16 +747,16 @@ namespace GalteTix.ErpReport
 			this.xrTableCell595.Text = "总金额：[基本信息.总金额]";
 			this.xrTableCell595.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
 			this.xrTableCell595.Weight = 1.1870203494212233D;
-			///
+			// 
 			// xrTableRow87
-			///
+			// 
 			this.xrTableRow87.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
 			this.xrTableCell596});
 			this.xrTableRow87.Name = "xrTableRow87";
 			this.xrTableRow87.Weight = 1D;
-			///
+			// 
 			// xrTableCell596
-			///
+			// 
 			this.xrTableCell596.CanGrow = false;
 			this.xrTableCell596.Name = "xrTableCell596";
 			this.xrTableCell596.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 2, 2, 100F);
@@ -765,16 +765,16 @@ namespace GalteTix.ErpReport
 			this.xrTableCell596.Text = "已    付：[基本信息.包套付款金额]";
 			this.xrTableCell596.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
 			this.xrTableCell596.Weight = 1.1870203494212233D;
-			///
+			// 
 			// xrTableRow88
-			///
+			// 
 			this.xrTableRow88.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
 			this.xrTableCell597});
 			this.xrTableRow88.Name = "xrTableRow88";
 			this.xrTableRow88.Weight = 1D;
-			///
+			// 
 			// xrTableCell597
-			///
+			// 
 			this.xrTableCell597.CanGrow = false;
 			this.xrTableCell597.Name = "xrTableCell597";
 			this.xrTableCell597.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 2, 2, 100F);
@@ -783,9 +783,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell597.Text = "余    款：[基本信息.余款]";
 			this.xrTableCell597.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
 			this.xrTableCell597.Weight = 1.1870203494212233D;
-			///
+			// 
 			// xrLabel16
-			///
+			// 
 			this.xrLabel16.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
 			this.xrLabel16.LocationFloat = new DevExpress.Utils.PointFloat(3.7057F, 1505.042F);
 			this.xrLabel16.Name = "xrLabel16";
@@ -794,9 +794,9 @@ namespace GalteTix.ErpReport
 			this.xrLabel16.StylePriority.UseFont = false;
 			this.xrLabel16.StylePriority.UsePadding = false;
 			this.xrLabel16.Text = "付款信息:";
-			///
+			// 
 			// xrLabel15
-			///
+			// 
 			this.xrLabel15.CanGrow = false;
 			this.xrLabel15.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
 			this.xrLabel15.LocationFloat = new DevExpress.Utils.PointFloat(556.5054F, 1627.25F);
@@ -806,9 +806,9 @@ namespace GalteTix.ErpReport
 			this.xrLabel15.StylePriority.UseFont = false;
 			this.xrLabel15.StylePriority.UsePadding = false;
 			this.xrLabel15.Text = "客户签字:";
-			///
+			// 
 			// xrTable16
-			///
+			// 
 			this.xrTable16.Borders = DevExpress.XtraPrinting.BorderSide.All;
 			this.xrTable16.LocationFloat = new DevExpress.Utils.PointFloat(3.7057F, 1347.75F);
 			this.xrTable16.Name = "xrTable16";
@@ -822,9 +822,9 @@ namespace GalteTix.ErpReport
 ,			this.xrTableRow85});
 			this.xrTable16.SizeF = new System.Drawing.SizeF(773.2501F, 157.2917F);
 			this.xrTable16.StylePriority.UseBorders = false;
-			///
+			// 
 			// xrTableRow79
-			///
+			// 
 			this.xrTableRow79.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
 			this.xrTableCell539
 ,			this.xrTableCell540
@@ -836,9 +836,9 @@ namespace GalteTix.ErpReport
 ,			this.xrTableCell546});
 			this.xrTableRow79.Name = "xrTableRow79";
 			this.xrTableRow79.Weight = 1D;
-			///
+			// 
 			// xrTableCell539
-			///
+			// 
 			this.xrTableCell539.BackColor = System.Drawing.SystemColors.ControlLight;
 			this.xrTableCell539.CanGrow = false;
 			this.xrTableCell539.Name = "xrTableCell539";
@@ -847,9 +847,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell539.Text = "单据类型";
 			this.xrTableCell539.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.xrTableCell539.Weight = 0.74588926971948182D;
-			///
+			// 
 			// xrTableCell540
-			///
+			// 
 			this.xrTableCell540.BackColor = System.Drawing.SystemColors.ControlLight;
 			this.xrTableCell540.CanGrow = false;
 			this.xrTableCell540.Name = "xrTableCell540";
@@ -858,9 +858,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell540.Text = "价格";
 			this.xrTableCell540.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.xrTableCell540.Weight = 0.41011476348693604D;
-			///
+			// 
 			// xrTableCell541
-			///
+			// 
 			this.xrTableCell541.BackColor = System.Drawing.SystemColors.ControlLight;
 			this.xrTableCell541.CanGrow = false;
 			this.xrTableCell541.Name = "xrTableCell541";
@@ -869,9 +869,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell541.Text = "套数";
 			this.xrTableCell541.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.xrTableCell541.Weight = 0.29387154866109394D;
-			///
+			// 
 			// xrTableCell542
-			///
+			// 
 			this.xrTableCell542.BackColor = System.Drawing.SystemColors.ControlLight;
 			this.xrTableCell542.CanGrow = false;
 			this.xrTableCell542.Name = "xrTableCell542";
@@ -880,9 +880,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell542.Text = "挑选日期";
 			this.xrTableCell542.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.xrTableCell542.Weight = 0.4777528591181084D;
-			///
+			// 
 			// xrTableCell543
-			///
+			// 
 			this.xrTableCell543.BackColor = System.Drawing.SystemColors.ControlLight;
 			this.xrTableCell543.CanGrow = false;
 			this.xrTableCell543.Name = "xrTableCell543";
@@ -891,9 +891,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell543.Text = "取件日期";
 			this.xrTableCell543.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.xrTableCell543.Weight = 0.47508544574493344D;
-			///
+			// 
 			// xrTableCell544
-			///
+			// 
 			this.xrTableCell544.BackColor = System.Drawing.SystemColors.ControlLight;
 			this.xrTableCell544.CanGrow = false;
 			this.xrTableCell544.Name = "xrTableCell544";
@@ -902,9 +902,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell544.Text = "归还日期";
 			this.xrTableCell544.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.xrTableCell544.Weight = 0.49940271010821047D;
-			///
+			// 
 			// xrTableCell545
-			///
+			// 
 			this.xrTableCell545.BackColor = System.Drawing.SystemColors.ControlLight;
 			this.xrTableCell545.CanGrow = false;
 			this.xrTableCell545.Name = "xrTableCell545";
@@ -913,9 +913,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell545.Text = "礼服秘书";
 			this.xrTableCell545.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.xrTableCell545.Weight = 0.47237499906408721D;
-			///
+			// 
 			// xrTableCell546
-			///
+			// 
 			this.xrTableCell546.BackColor = System.Drawing.SystemColors.ControlLight;
 			this.xrTableCell546.Name = "xrTableCell546";
 			this.xrTableCell546.StylePriority.UseBackColor = false;
@@ -923,9 +923,9 @@ namespace GalteTix.ErpReport
 			this.xrTableCell546.Text = "礼服编号";
 			this.xrTableCell546.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.xrTableCell546.Weight = 1.5166902977882235D;
-			///
+			// 
 			// xrTableRow80
-			///
+			// 
 			this.xrTableRow80.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
 			this.xrTableCell547
 ,			this.xrTableCell548
@@ -937,9 +937,9 @@ namespace GalteTix.ErpReport
 ,			this.xrTableCell554});
 			this.xrTableRow80.Name = "xrTableRow80";
 			this.xrTableRow80.Weight = 1D;
-			///
+			// 
 			// xrTableCell547
-			///
+			// 
 			this.xrTableCell547.CanGrow = false;
 			this.xrTableCell547.Name = "xrTableCell547";
 			this.xrTableCell547.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 0, 0, 0, 100F);
