@@ -2,7 +2,7 @@ namespace GalteTix.ErpReport
 {
     partial class Rpt_ERPAll
     {
-		#region SetAttribute
+		#region Designer generated code
 		private void InitializeComponentPart8()
 		{
 			this.xrTableCell629.StylePriority.UseTextAlignment = false;
